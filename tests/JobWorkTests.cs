@@ -83,8 +83,10 @@ namespace garrorix.Tests
             birthday.DataContent = "2001-02-03";
             Assert.Equal("20010203", birthday.GetDataContentFinal(null));
 
-            var age = new JobWork { DataFormat = "age()", DataContent = "2001-12-31" };
-            Assert.Equal((DateTime.Now.Year - 2001).ToString(), age.GetDataContentFinal(null));
+            var age = new JobWork { DataFormat = "age()", DataContent = DateTime.Today.AddYears(-20).ToString("yyyy-MM-dd") };
+            Assert.Equal("20", age.GetDataContentFinal(null));
+            age.DataContent = DateTime.Today.AddDays(1).AddYears(-20).ToString("yyyy-MM-dd");
+            Assert.Equal("19", age.GetDataContentFinal(null));
 
             var sex = new JobWork { DataFormat = "yyyy", DoMap = true, DataContent = "1" };
             Assert.Equal("男", sex.GetDataContentFinal(new Dictionary<string, string> { { "1", "男" } }));

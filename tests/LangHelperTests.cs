@@ -1,3 +1,5 @@
+using System;
+using System.IO;
 using System.Windows.Forms;
 using garrorix.poco;
 using Xunit;
@@ -17,6 +19,13 @@ namespace garrorix.Tests
 
             LangHelper.INSTANCE.InitLang("xx");
             Assert.Equal("目标点击", LangHelper.INSTANCE.GetDisplay("目标点击"));
+
+            string dup = AppDomain.CurrentDomain.BaseDirectory + "lang/dup.txt";
+            File.WriteAllLines(dup, new[] { "目标点击=Click", "目标点击=Click target", "内容输入=Input content" });
+            LangHelper.INSTANCE.InitLang("dup");
+            File.Delete(dup);
+            Assert.Equal("Click target", LangHelper.INSTANCE.GetDisplay("目标点击"));
+            Assert.Equal("Input content", LangHelper.INSTANCE.GetDisplay("内容输入"));
         }
 
         [Fact]

@@ -147,12 +147,12 @@ namespace garrorix.poco
                     try
                     {
                         DateTime dt = Convert.ToDateTime(result);
-                        // "age()" is a special format giving years by calendar year only, e.g.
-                        // born 2000-12-31 gives 25 all through 2025, birthday or not.
+                        // "age()" is a special format giving full years, one less until this
+                        // year's birthday, e.g. born 2000-12-31 gives 24 until 2025-12-31.
                         if (DataFormat == "age()")
                         {
                             //计算年龄
-                            result = (DateTime.Now.Year - dt.Year) + "";
+                            result = (DateTime.Now.Year - dt.Year - (dt.Date.AddYears(DateTime.Now.Year - dt.Year) > DateTime.Today ? 1 : 0)) + "";
                         }
                         else
                         {

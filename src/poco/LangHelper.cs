@@ -41,9 +41,8 @@ namespace garrorix.poco
                 // Only text before the first '=' and between the first and second is kept: "a=b=c"
                 // maps "a" to "b".
                 string[] txtData = txtDatas[i].Split('=');
-                // Add throws on a repeated key, so a line repeated in the file stops loading part
-                // way through.
-                langDic.Add(txtData[0], txtData[1]);
+                // A key repeated in the file takes the value of its last line.
+                langDic[txtData[0]] = txtData[1];
             }
         }
 
