@@ -54,7 +54,7 @@ namespace garrorix
             // The buffer holds 500 characters including the terminator, so longer values come back
             // cut short. A missing key or file yields "".
             StringBuilder temp = new StringBuilder(500);
-            int i = GetPrivateProfileString(Section, Key, "", temp, 500, INI_PATH);
+            GetPrivateProfileString(Section, Key, "", temp, 500, INI_PATH);
             return temp.ToString();
         }
 
